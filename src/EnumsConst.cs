@@ -85,18 +85,15 @@ namespace DAL.Models {
 	/// </summary>
 	public enum SensorSetQAStatusType {
 		TestedAndReady,
-		Fail,
-		
+		Fail
 	}
 	public enum PowerboardQAStatusType {
 		TestedAndReady,
-		Fail,
-		
+		Fail
 	}
 	public enum KitQAStatusType {
 		TestedAndReady,
-		Fail,
-		
+		Fail
 	}
 	public enum NumbersType {
 		Yes,
